@@ -5,22 +5,25 @@ using GALREVAN.SearchService.Client;
 using GALREVAN.SearchService.Entities;
 using Xunit;
 
-public class Tests
+namespace GALREVAN.SearchService.Tests
 {
-    [Fact]
-    public void SearchDocumentIsFrameworkEntityAndKeepsAclSeparate()
+    public class Tests
     {
-        var document = new SearchDocument { ACLObject = new ACLObject() };
-        Assert.IsAssignableFrom<IACLBaseEntity>(document);
-        Assert.IsAssignableFrom<IImageEntity>(document);
+        [Fact]
+        public void SearchDocumentIsFrameworkEntityAndKeepsAclSeparate()
+        {
+            var document = new SearchDocument { ACLObject = new ACLObject() };
+            Assert.IsAssignableFrom<IACLBaseEntity>(document);
+            Assert.IsAssignableFrom<IImageEntity>(document);
 #pragma warning disable CS0618
-        Assert.Null(document.ACL);
+            Assert.Null(document.ACL);
 #pragma warning restore CS0618
-    }
+        }
 
-    [Fact]
-    public void RequestModelIsSearchDocumentRoot()
-    {
-        Assert.IsAssignableFrom<SearchDocumentRoot>(new SearchDocumentRequestModel());
+        [Fact]
+        public void RequestModelIsSearchDocumentRoot()
+        {
+            Assert.IsAssignableFrom<SearchDocumentRoot>(new SearchDocumentRequestModel());
+        }
     }
 }
